@@ -8,7 +8,6 @@ namespace MvcApplication1.Models
     using System.Data.SQLite;
     using System.Data.SQLite.EF6;
     using System.Linq;
-    using System.Xml;
     using System.Xml.Linq;
 
     public partial class MARSEntities
@@ -75,14 +74,14 @@ namespace MvcApplication1.Models
                 {
                     var type = store.Elements(ns + "EntityType")
                         .First(t => (string)t.Attribute("Name") == set.Attribute("EntityType").Value.Split('.').Last());
-                    var keys = type.Element(ns + "Key").Elements(ns + "PropertyRef").Select(k => (string)k.Attribute("Name")).ToList();
                     var columns = type.Elements(ns + "Property").Select(p =>
                         "\"" + (string)p.Attribute("Name") + "\" " +
                         ((string)p.Attribute("StoreGeneratedPattern") == "Identity" ? "integer PRIMARY KEY" : (string)p.Attribute("Type")))
                         .ToList();
-                    if (!type.Elements(ns + "Property").Any(p => (string)p.Attribute("StoreGeneratedPattern") == "Identity"))
+                    if (!columns.Any(c => c.EndsWith("PRIMARY KEY")))
                     {
-                        columns.Add("PRIMARY KEY (" + string.Join(", ", keys.Select(k => "\"" + k + "\"")) + ")");
+                        var keys = type.Element(ns + "Key").Elements(ns + "PropertyRef").Select(k => "\"" + (string)k.Attribute("Name") + "\"");
+                        columns.Add("PRIMARY KEY (" + string.Join(", ", keys) + ")");
                     }
                     using (var command = db.CreateCommand())
                     {
