@@ -4,11 +4,11 @@ namespace MvcApplication1.Models
 {
     public class AdminHandle : IAdminHandle
     {
-        public bool loginVerify(string e, string p)
+        public bool loginVerify(string email, string password)
         {
             using (var db = new MARSEntities())
             {
-                return db.Admins.Any(a => a.Email == e && a.Password == p);
+                return db.Admins.Any(a => a.Email == email && a.Password == password);
             }
         }
     }

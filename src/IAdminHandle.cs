@@ -7,6 +7,6 @@ namespace MvcApplication1.Models
         /// <summary>
         /// Returns only true or false, so callers get no reason for a failed check.
         /// </summary>
-        bool loginVerify(string e, string p);
+        bool loginVerify(string email, string password);
     }
 }
